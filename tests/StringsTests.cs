@@ -11,9 +11,10 @@ public class StringsTests
     {
         var properties = typeof(strings)
             .GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
-            .Where(p => p.PropertyType == typeof(string));
+            .Where(p => p.PropertyType == typeof(string))
+            .ToArray();
 
-        Assert.Equal(230, properties.Count());
+        Assert.Equal(230, properties.Length);
         Assert.All(properties, p => Assert.False(string.IsNullOrEmpty((string)p.GetValue(null)), p.Name));
         Assert.Equal("Cancel", strings.OPTPM_COMMON_CANCEL);
     }
